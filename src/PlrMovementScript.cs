@@ -18,11 +18,14 @@ public class PlrMovementScript : MonoBehaviour
         }
     }
     /// <summary>
-    /// Leaving any collider clears OnGround, even while still touching the ground.
+    /// Only leaving the object named "Ground" clears OnGround.
     /// </summary>
     public void OnCollisionExit2D(Collision2D col)
     {
-        OnGround = false;
+        if (col.gameObject.name == "Ground")
+        {
+            OnGround = false;
+        }
     }
 
     // Start is called before the first frame update

@@ -17,11 +17,14 @@ public class PlrMovementScript2 : MonoBehaviour
         }
     }
     /// <summary>
-    /// Any exit clears OnGround, so leaving another player while on the ground blocks jumping.
+    /// Only leaving the object named "Ground" clears OnGround.
     /// </summary>
     public void OnCollisionExit2D(Collision2D col)
     {
-        OnGround = false;
+        if (col.gameObject.name == "Ground")
+        {
+            OnGround = false;
+        }
     }
 
     // Start is called before the first frame update

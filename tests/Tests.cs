@@ -13,7 +13,7 @@ public class Tests
         player.bump = new AudioSource();
         player.jump = new AudioSource();
         var ground = new Collision2D { gameObject = new GameObject("Ground") };
-        // A frame from rest with the key down
+        var other = new Collision2D { gameObject = new GameObject("Player") };
         string Frame(KeyCode key)
         {
             player.rb = new Rigidbody2D();
@@ -23,12 +23,14 @@ public class Tests
         }
         Assert.Equal("(-10, 0) False 0 0", Frame(left));
         Assert.Equal("(10, 0) False 0 0", Frame(right));
-        player.OnCollisionEnter2D(new Collision2D { gameObject = new GameObject("Player") });
+        player.OnCollisionEnter2D(other);
         Assert.Equal("(0, 0) False 1 0", Frame(up));
         player.OnCollisionEnter2D(ground);
         Assert.Equal("(0, 10) True 2 1", Frame(up));
+        player.OnCollisionExit2D(other);
+        Assert.Equal("(0, 10) True 2 2", Frame(up));
         player.OnCollisionExit2D(ground);
-        Assert.Equal("(0, 0) False 2 1", Frame(up));
+        Assert.Equal("(0, 0) False 2 2", Frame(up));
     }
 
     [Fact]
